@@ -1,0 +1,4 @@
+namespace Brimerel.MIP.Reader.AscentBase.Instrument
+{
+  public class ExecutableStepCreator {}
+}
