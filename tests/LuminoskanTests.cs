@@ -3,7 +3,7 @@
 using Brimerel.MIP.Reader.Luminoskan.Instrument;
 using Xunit;
 
-public class InstrumentTests
+public class PluginTests
 {
   [Fact]
   public void LuminoskanMeasuresLuminescenceOnly()
@@ -12,5 +12,17 @@ public class InstrumentTests
     Assert.Equal("Luminoskan Ascent", instrument.Type);
     Assert.True(instrument.IsLuminometricMeasurementAvailable);
     Assert.False(instrument.IsFluorometricMeasurementAvailable);
+  }
+
+  class Mapper(Instrument instrument) : CommandMapper(instrument)
+  {
+    public Instrument Luminoskan => this.AscentLuminoskanInstrument;
+  }
+
+  [Fact]
+  public void MapperGivesTheInstrumentOnAsLuminoskan()
+  {
+    var instrument = new Instrument(null, null);
+    Assert.Same(instrument, new Mapper(instrument).Luminoskan);
   }
 }
