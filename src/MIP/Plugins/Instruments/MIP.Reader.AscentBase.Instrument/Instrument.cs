@@ -7,12 +7,8 @@ namespace Brimerel.MIP.Reader.AscentBase.Instrument
   {
     public Instrument(IInstrumentCommunication communication, ILog log)
     {
-      this.Communication = communication;
-      this.Log = log;
     }
 
-    protected IInstrumentCommunication Communication { get; }
-    protected ILog Log { get; }
     public string Type { get; protected set; }
     public bool IsFluorometricMeasurementAvailable { get; protected set; }
     public bool IsLuminometricMeasurementAvailable { get; protected set; }
