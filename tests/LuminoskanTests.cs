@@ -25,4 +25,10 @@ public class PluginTests
     var instrument = new Instrument(null, null);
     Assert.Same(instrument, new Mapper(instrument).Luminoskan);
   }
+
+  [Fact]
+  public void StepCreatorIsTheAscentOne()
+  {
+    Assert.IsAssignableFrom<Brimerel.MIP.Reader.AscentBase.Instrument.ExecutableStepCreator>(new ExecutableStepCreator());
+  }
 }
